@@ -1,4 +1,5 @@
 using System;
+using System.Buffers.Binary;
 using System.Reflection;
 using System.Text;
 using UnityEngine.Purchasing.Security;
@@ -14,8 +15,8 @@ namespace Example {
                 .GetMethod("Get", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             var paths = (byte[])Field(table, "FilePathsData");
             var types = (byte[])Field(table, "TypesData");
-            int pathAt = 0, typeAt = 0;
-            for (int file = 0; file < (int)Field(table, "TotalFiles"); file++) {
+            int files = (int)Field(table, "TotalFiles"), pathAt = 0, typeAt = 0;
+            for (int file = 0; file < files; file++) {
                 int count = ReadInt(paths, ref pathAt);
                 Console.WriteLine(ReadString(paths, ref pathAt));
                 for (int i = 0; i < count; i++) {
@@ -34,9 +35,8 @@ namespace Example {
         }
 
         static int ReadInt(byte[] bytes, ref int at) {
-            int value = bytes[at] << 24 | bytes[at + 1] << 16 | bytes[at + 2] << 8 | bytes[at + 3];
             at += 4;
-            return value;
+            return BinaryPrimitives.ReadInt32BigEndian(bytes.AsSpan(at - 4));
         }
 
         static string ReadString(byte[] bytes, ref int at) {
